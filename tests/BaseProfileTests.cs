@@ -22,26 +22,16 @@ public class BaseProfileTests
 	}
 
 	[Fact]
-	public void TutorLaunchReadsOneFreshAndKeepsAValue()
+	public void CountersReadTheirDefaultsFreshAndKeepAValue()
 	{
 		Assert.Equal(1, BaseProfile.instance.tutorlaunch);
-		BaseProfile.instance.tutorlaunch = 0;
-		Assert.Equal(0, BaseProfile.instance.tutorlaunch);
-	}
-
-	[Fact]
-	public void SendedIdxReadsOneFreshAndKeepsAValue()
-	{
 		Assert.Equal(1, BaseProfile.instance.sendedIdx);
-		BaseProfile.instance.sendedIdx = 5;
-		Assert.Equal(5, BaseProfile.instance.sendedIdx);
-	}
-
-	[Fact]
-	public void PhraseLeftReadsTwentyThreeFreshAndKeepsAValue()
-	{
 		Assert.Equal(23, BaseProfile.instance.phraseLeft);
+		BaseProfile.instance.tutorlaunch = 0;
+		BaseProfile.instance.sendedIdx = 5;
 		BaseProfile.instance.phraseLeft = 22;
+		Assert.Equal(0, BaseProfile.instance.tutorlaunch);
+		Assert.Equal(5, BaseProfile.instance.sendedIdx);
 		Assert.Equal(22, BaseProfile.instance.phraseLeft);
 	}
 
