@@ -36,11 +36,11 @@ public class BaseProfileTests
 	}
 
 	[Fact]
-	public void DescriptionReadsTheCatsOwnText()
+	public void DescriptionReadsTheCatsOwnTextAndKeepsANewOne()
 	{
 		Assert.Equal("Ты веселый котик!", BaseProfile.instance.cat1description);
 		BaseProfile.instance.cat27description = "other";
-		Assert.Equal("Ты прямоходящий котик!", BaseProfile.instance.cat27description);
+		Assert.Equal("other", BaseProfile.instance.cat27description);
 	}
 
 	[Fact]
@@ -82,8 +82,8 @@ public class ExampleTests
 	{
 		var prefsFile = Path.Combine(AppContext.BaseDirectory, "example-playerprefs.txt");
 		File.Delete(prefsFile);
-		Assert.Equal("phraseLeft = 22\ncat3open = True\n", Run(prefsFile, "phraseLeft=22 cat3open=true").StandardOutput.ReadToEnd());
-		Assert.Equal("phraseLeft = 22\ncat3open = True\ntutorlaunch = 1\n", Run(prefsFile, "phraseLeft cat3open tutorlaunch").StandardOutput.ReadToEnd());
+		Assert.Equal("phraseLeft = 22\ncat3open = True\ncat5description = Мяу\\\nмяу\n", Run(prefsFile, "phraseLeft=22 cat3open=true \"cat5description=Мяу\\\nмяу\"").StandardOutput.ReadToEnd());
+		Assert.Equal("phraseLeft = 22\ncat3open = True\ncat5description = Мяу\\\nмяу\ntutorlaunch = 1\n", Run(prefsFile, "phraseLeft cat3open cat5description tutorlaunch").StandardOutput.ReadToEnd());
 		var bogus = Run(prefsFile, "bogus");
 		Assert.Equal(1, bogus.ExitCode);
 		Assert.Contains("bogus", bogus.StandardError.ReadToEnd());

@@ -1,9 +1,11 @@
 // Stand-in for the Unity engine: PlayerPrefs, with only what the game's scripts call.
 // Values live in memory; Save() writes them to a plain UTF-8 text file, read back at the next start.
+// A string's backslashes and line breaks are written as \\, \r and \n.
 // The file is PLAYERPREFS_FILE, else playerprefs.txt in the working directory.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace UnityEngine
 {
@@ -23,7 +25,7 @@ namespace UnityEngine
 				if (parts[0] == "int")
 					ints[parts[1]] = int.Parse(parts[2]);
 				else
-					strings[parts[1]] = parts[2];
+					strings[parts[1]] = Regex.Unescape(parts[2]);
 			}
 		}
 
@@ -65,7 +67,7 @@ namespace UnityEngine
 			foreach (var pair in ints)
 				lines.Add("int\t" + pair.Key + "\t" + pair.Value);
 			foreach (var pair in strings)
-				lines.Add("string\t" + pair.Key + "\t" + pair.Value);
+				lines.Add("string\t" + pair.Key + "\t" + pair.Value.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n"));
 			File.WriteAllLines(path, lines);
 		}
 	}

@@ -86,7 +86,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat1description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat1description", "Ты веселый котик!");
+			PlayerPrefs.SetString("cat1description", value);
 			save();
 		}
 	}
@@ -103,7 +103,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat2description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat2description", "Ты энергичный котик!");
+			PlayerPrefs.SetString("cat2description", value);
 			save();
 		}
 	}
@@ -120,7 +120,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat3description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat3description", "Ты сумасшедший котик!");
+			PlayerPrefs.SetString("cat3description", value);
 			save();
 		}
 	}
@@ -137,7 +137,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat4description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat4description", "Ты хмурый котик!");
+			PlayerPrefs.SetString("cat4description", value);
 			save();
 		}
 	}
@@ -154,7 +154,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat5description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat5description", "Ты котик-король!");
+			PlayerPrefs.SetString("cat5description", value);
 			save();
 		}
 	}
@@ -171,7 +171,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat6description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat6description", "Ты пляжный котик!");
+			PlayerPrefs.SetString("cat6description", value);
 			save();
 		}
 	}
@@ -188,7 +188,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat7description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat7description", "Ты толстый котик!");
+			PlayerPrefs.SetString("cat7description", value);
 			save();
 		}
 	}
@@ -205,7 +205,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat8description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat8description", "Ты маленький котик!");
+			PlayerPrefs.SetString("cat8description", value);
 			save();
 		}
 	}
@@ -222,7 +222,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat9description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat9description", "Ты деловой котик!");
+			PlayerPrefs.SetString("cat9description", value);
 			save();
 		}
 	}
@@ -239,7 +239,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat10description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat10description", "Ты дружелюбный котик!");
+			PlayerPrefs.SetString("cat10description", value);
 			save();
 		}
 	}
@@ -256,7 +256,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat11description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat11description", "Ты голодный котик!");
+			PlayerPrefs.SetString("cat11description", value);
 			save();
 		}
 	}
@@ -273,7 +273,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat12description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat12description", "Ты умный котик!");
+			PlayerPrefs.SetString("cat12description", value);
 			save();
 		}
 	}
@@ -290,7 +290,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat13description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat13description", "Ты глупый котик!");
+			PlayerPrefs.SetString("cat13description", value);
 			save();
 		}
 	}
@@ -307,7 +307,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat14description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat14description", "Ты дрессированный котик!");
+			PlayerPrefs.SetString("cat14description", value);
 			save();
 		}
 	}
@@ -324,7 +324,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat15description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat15description", "Ты испуганный котик!");
+			PlayerPrefs.SetString("cat15description", value);
 			save();
 		}
 	}
@@ -341,7 +341,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat16description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat16description", "Ты сонный котик!");
+			PlayerPrefs.SetString("cat16description", value);
 			save();
 		}
 	}
@@ -358,7 +358,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat17description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat17description", "Ты смеющийся котик!");
+			PlayerPrefs.SetString("cat17description", value);
 			save();
 		}
 	}
@@ -375,7 +375,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat18description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat18description", "Ты релаксирующий котик!");
+			PlayerPrefs.SetString("cat18description", value);
 			save();
 		}
 	}
@@ -392,7 +392,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat19description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat19description", "Ты мокрый котик!");
+			PlayerPrefs.SetString("cat19description", value);
 			save();
 		}
 	}
@@ -409,7 +409,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat20description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat20description", "Ты взъерошенный котик!");
+			PlayerPrefs.SetString("cat20description", value);
 			save();
 		}
 	}
@@ -426,7 +426,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat21description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat21description", "Ты спортивный котик!");
+			PlayerPrefs.SetString("cat21description", value);
 			save();
 		}
 	}
@@ -443,7 +443,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat22description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat22description", "Ты поющий котик!");
+			PlayerPrefs.SetString("cat22description", value);
 			save();
 		}
 	}
@@ -460,7 +460,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat23description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat23description", "Ты танцующий котик!");
+			PlayerPrefs.SetString("cat23description", value);
 			save();
 		}
 	}
@@ -477,7 +477,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat24description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat24description", "Ты боевой котик!");
+			PlayerPrefs.SetString("cat24description", value);
 			save();
 		}
 	}
@@ -494,7 +494,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat25description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat25description", "Ты модный котик!");
+			PlayerPrefs.SetString("cat25description", value);
 			save();
 		}
 	}
@@ -511,7 +511,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat26description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat26description", "Ты котик в коробке!");
+			PlayerPrefs.SetString("cat26description", value);
 			save();
 		}
 	}
@@ -528,7 +528,7 @@ public class BaseProfile
 			return PlayerPrefs.GetString("cat27description");
 		}
 		set{ 
-			PlayerPrefs.SetString("cat27description", "Ты прямоходящий котик!");
+			PlayerPrefs.SetString("cat27description", value);
 			save();
 		}
 	}
